@@ -1,0 +1,10 @@
+namespace Brironix.ERPAnalyser.Schema
+{
+	/// <summary>
+	/// Only the module name is recorded.
+	/// </summary>
+	public class ThirdPartyModule
+	{
+		public string Name { get; set; }
+	}
+}
