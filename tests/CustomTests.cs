@@ -18,18 +18,15 @@ namespace Brironix.ERPAnalyser.Schema.Tests
             var custom = new Custom();
             var baq = new BAQ { Company = "C001", QueryID = "OpenOrders", Updatable = true };
 
-            if (directiveFirst)
+            void AddDirectives()
             {
                 custom.AddBAQMethodDirective(Directive("c001", "OPENORDERS", "First"));
                 custom.AddBAQMethodDirective(Directive("C001", "OpenOrders", "Second"));
-                custom.AddBAQ(baq);
             }
-            else
-            {
-                custom.AddBAQ(baq);
-                custom.AddBAQMethodDirective(Directive("c001", "OPENORDERS", "First"));
-                custom.AddBAQMethodDirective(Directive("C001", "OpenOrders", "Second"));
-            }
+
+            if (directiveFirst) AddDirectives();
+            custom.AddBAQ(baq);
+            if (!directiveFirst) AddDirectives();
 
             Assert.Same(baq, Assert.Single(custom.UpdatableBAQs));
             Assert.Empty(custom.NonUpdatableBAQs);

@@ -40,8 +40,6 @@ namespace Brironix.ERPAnalyser.Schema.Tests
         public void ToIndentedJson_WritesInResolverNamingWithNamedEnumsAndPrivateSetMembers()
         {
             var logPath = Path.GetTempFileName();
-            File.WriteAllText(logPath, "abc");
-
             var json = BuildReport(logPath).ToIndentedJson(new CamelCasePropertyNamesContractResolver());
             var root = JObject.Parse(json);
 
