@@ -21,9 +21,9 @@ namespace Brironix.ERPAnalyser.Schema
         {
             // Hides the base factory so callers receive the derived type; it sets path, hash and
             // cloud folder in the same way.
-            var newSf = new ClientCustomizationAsset();
-            newSf.SetLocalFilePath(filePath, cloudFolder, subFolders);
-            return newSf;
+            var newFile = new ClientCustomizationAsset();
+            newFile.SetLocalFilePath(filePath, cloudFolder, subFolders);
+            return newFile;
         }
     }
 }

@@ -82,9 +82,9 @@ namespace Brironix.ERPAnalyser.Schema
         /// <returns></returns>
         public static FileAsset CreateFileAsset(string filePath, CloudFolderCategoryType cloudFolderCategory, string subFolders = "")
         {
-            var newSf = new FileAsset();
-            newSf.SetLocalFilePath(filePath, cloudFolderCategory, subFolders);
-            return newSf;
+            var newFile = new FileAsset();
+            newFile.SetLocalFilePath(filePath, cloudFolderCategory, subFolders);
+            return newFile;
         }
 
         public string CloudFilename { get; set; }
